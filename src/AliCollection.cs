@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using BELROREN.Common;
 using System;
 using System.Collections;
+using MiniJSON;
 
 /// <summary>
 /// Builds "reportdata"/"alidata" command dictionaries and hands them to the native layer as JSON.
@@ -247,13 +248,13 @@ internal class AliCollection : Singleton<AliCollection>
         {            
             string userType = Singleton<sdkhelper>.Instance.sdk;
 
-            // offlineUser reads USERNAME but never adds it to the command; only userType is sent.
             string userId = PlayerPrefs.GetString("USERNAME").ToString();
             Dictionary<string, string> cmd = new Dictionary<string, string>();
             cmd["type"] = "reportdata";
             cmd["tag"] = "alidata";
             cmd["motion"] = "offlineUser";
             cmd["userType"] = userType;
+            cmd["userId"] = userId;
             
             if (onlineusertag)
             {
@@ -303,7 +304,7 @@ internal class AliCollection : Singleton<AliCollection>
                     }
                 }
             }
-
+            ExcuNativeInterface.ExcuNative(cmd.toJson(), null);
         }
         catch (Exception e)
         {
@@ -336,7 +337,7 @@ internal class AliCollection : Singleton<AliCollection>
                     }
                 }
             }
-
+            ExcuNativeInterface.ExcuNative(cmd.toJson(), null);
         }
         catch (Exception e)
         {

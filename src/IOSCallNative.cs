@@ -87,5 +87,6 @@ public class IOSCallNative : Singleton<IOSCallNative>
         {
             HandleList.Add(op, fun);
         }
+        Function(cmd);
     }
 }

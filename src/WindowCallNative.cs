@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections;
+using MiniJSON;
 using System.Collections.Generic;
 using System.ComponentModel;   // BackgroundWorker
 

@@ -1,0 +1,4 @@
+public class ChatInfo
+{
+    public class ChatItemBase { }
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Base class of the game's singletons.
+/// </summary>
+public class LuaObjectBase
+{
+}

@@ -1,0 +1,4 @@
+public class NetworkHelper
+{
+    public enum NetworkType { }
+}

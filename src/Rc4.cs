@@ -1,0 +1,4 @@
+public class Rc4
+{
+    public struct rc4_state { }
+}

@@ -1,0 +1,4 @@
+public class UIScrollViewLoop
+{
+    public struct LoopItemInfo { }
+}
