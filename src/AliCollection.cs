@@ -82,9 +82,7 @@ internal class AliCollection : Singleton<AliCollection>
         }
         try
         {
-            // SelfGuildId is read before the null check on Instance, so a null Instance throws
-            // here and is caught below. In that case "guildname" is left unset instead of empty.
-            if (GuildManager.Instance.SelfGuildId!=0&&GuildManager.Instance!=null&&GuildManager.Instance.SelfGuildInfoDetail != null)
+            if (GuildManager.Instance!=null&&GuildManager.Instance.SelfGuildId!=0&&GuildManager.Instance.SelfGuildInfoDetail != null)
             {
                 cmd["guildname"] = GuildManager.Instance.SelfGuildInfoDetail.name;
             }

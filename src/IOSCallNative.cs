@@ -50,7 +50,7 @@ public class IOSCallNative : Singleton<IOSCallNative>
         Dictionary<string, string> data = new Dictionary<string, string>();
         foreach (string key in data2.Keys)
         {
-            data.Add(key, data2[key].ToString());
+            data.Add(key, System.Convert.ToString(data2[key]));
         }
         string locOpid;
         if (data.TryGetValue("opid", out locOpid))

@@ -55,7 +55,7 @@ internal class JavaCallNative : Singleton<JavaCallNative>
         Dictionary<string, string> data = new Dictionary<string, string>();
         foreach (string key in data2.Keys)
         {
-            data.Add(key, data2[key].ToString());
+            data.Add(key, System.Convert.ToString(data2[key]));
         }
         string locOpid;
         if (data.TryGetValue("opid", out locOpid))
@@ -94,6 +94,8 @@ internal class JavaCallNative : Singleton<JavaCallNative>
         AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
         AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
         jo.Call("Function", cmd);
+        jo.Dispose();
+        jc.Dispose();
     }
 
 }

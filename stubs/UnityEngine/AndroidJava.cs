@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class AndroidJavaObject
+    public class AndroidJavaObject : System.IDisposable
     {
         public static readonly List<KeyValuePair<string, object[]>> Calls = new List<KeyValuePair<string, object[]>>();
 
@@ -16,6 +16,10 @@ namespace UnityEngine
             {
                 Calls.Add(new KeyValuePair<string, object[]>(methodName, args));
             }
+        }
+
+        public void Dispose()
+        {
         }
     }
 
