@@ -11,31 +11,30 @@ namespace XLua
             // all stay inside this block.
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
+                var lua_state = luaEnv.rawL;
                 // load_error_func pushes the error handler and returns the stack top after it. So
-                // the handler sits at oldTop and the first result lands at oldTop + 1. Every later
-                // index in this method is relative to this value.
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                // the handler sits at errFunc and the first result lands at errFunc + 1. Every
+                // later index in this method is relative to this value.
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 // The stored function must be pushed before its arguments, because pcall calls the
                 // value that sits below the argument block.
                 LuaAPI.lua_getref(lua_state, luaReference);
                 translator.PushAny(lua_state, p0);
                 // One argument in, exactly one result out. pcall pads a missing return with nil,
-                // so slot oldTop + 1 always exists after a successful call.
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 1, 1, oldTop);
+                // so slot errFunc + 1 always exists after a successful call.
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 1, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 // A nil or non-table result converts to whatever GetObject yields for this type.
                 // The cast throws if that object is of another type.
-                System.Collections.Generic.Dictionary<string, string> __gen_ret = (System.Collections.Generic.Dictionary<string, string>)translator.GetObject(lua_state, oldTop + 1, typeof(System.Collections.Generic.Dictionary<string, string>));
+                System.Collections.Generic.Dictionary<string, string> __gen_ret = (System.Collections.Generic.Dictionary<string, string>)translator.GetObject(lua_state, errFunc + 1, typeof(System.Collections.Generic.Dictionary<string, string>));
                 
-                // Restoring to oldTop - 1 pops the results and the error handler too, leaving the
+                // Restoring to errFunc - 1 pops the results and the error handler too, leaving the
                 // stack as it was before the call. Skipping this leaks slots on the shared Lua
                 // stack with every call.
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -44,23 +43,22 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 // The enum is pushed through a dedicated path rather than PushAny, so it is not
                 // boxed here.
                 translator.PushCWMONEYTYPE(lua_state, p0);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 1, 1, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 1, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 // A non-string, non-number result gives null. Lua numbers are converted to their
                 // string form.
-                string __gen_ret = LuaAPI.lua_tostring(lua_state, oldTop + 1);
+                string __gen_ret = LuaAPI.lua_tostring(lua_state, errFunc + 1);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -69,10 +67,9 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 // The int goes in as a Lua integer, so the script sees an integer value, not a
@@ -81,12 +78,12 @@ namespace XLua
                 translator.PushAny(lua_state, p1);
                 translator.PushAny(lua_state, p2);
                 // nresults is 0, so anything the script returns is discarded. Only the error
-                // handler remains above oldTop - 1.
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 3, 0, oldTop);
+                // handler remains above errFunc - 1.
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 3, 0, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
             }
         }
         
@@ -94,21 +91,20 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 LuaAPI.xlua_pushinteger(lua_state, p0);
                 translator.PushAny(lua_state, p1);
                 translator.PushAny(lua_state, p2);
                 translator.PushAny(lua_state, p3);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 4, 0, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 4, 0, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
             }
         }
         
@@ -116,20 +112,19 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 LuaAPI.xlua_pushinteger(lua_state, p0);
                 translator.PushAny(lua_state, p1);
                 LuaAPI.xlua_pushinteger(lua_state, p2);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 3, 0, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 3, 0, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
             }
         }
         
@@ -137,20 +132,19 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 translator.PushAny(lua_state, p0);
                 translator.PushAny(lua_state, p1);
                 LuaAPI.xlua_pushinteger(lua_state, p2);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 3, 0, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 3, 0, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
             }
         }
         
@@ -158,20 +152,19 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 translator.PushAny(lua_state, p0);
                 LuaAPI.xlua_pushinteger(lua_state, p1);
                 LuaAPI.xlua_pushinteger(lua_state, p2);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 3, 0, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 3, 0, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
             }
         }
         
@@ -179,10 +172,9 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 translator.PushAny(lua_state, p0);
@@ -190,11 +182,11 @@ namespace XLua
                 LuaAPI.xlua_pushinteger(lua_state, p2);
                 translator.PushAny(lua_state, p3);
                 LuaAPI.xlua_pushinteger(lua_state, p4);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 5, 0, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 5, 0, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
             }
         }
         
@@ -202,20 +194,19 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 translator.PushAny(lua_state, p0);
                 LuaAPI.lua_pushboolean(lua_state, p1);
                 LuaAPI.xlua_pushinteger(lua_state, p2);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 3, 0, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 3, 0, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
             }
         }
         
@@ -223,10 +214,9 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 translator.PushAny(lua_state, p0);
@@ -243,11 +233,11 @@ namespace XLua
                 // one, and each array element is spread as its own Lua argument. For example,
                 // three strings give 1 + 3 = 4, and a null array gives 1. This count must match
                 // the pushes above exactly.
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 1 + (p1 != null ? p1.Length  : 0), 0, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 1 + (p1 != null ? p1.Length  : 0), 0, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
             }
         }
         
@@ -255,24 +245,23 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 translator.PushAny(lua_state, p0);
-                // Two results are requested. The first is read at oldTop + 1 and the second at
-                // oldTop + 2, and results the script does not return are filled with nil.
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 1, 2, oldTop);
+                // Two results are requested. The first is read at errFunc + 1 and the second at
+                // errFunc + 2, and results the script does not return are filled with nil.
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 1, 2, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 // Both out parameters are assigned only after a successful call. On error the
                 // exception propagates and neither is set.
-                p1 = LuaAPI.lua_tostring(lua_state, oldTop + 1);
-                translator.Get(lua_state, oldTop + 2, out p2);
+                p1 = LuaAPI.lua_tostring(lua_state, errFunc + 1);
+                translator.Get(lua_state, errFunc + 2, out p2);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
             }
         }
         
@@ -280,19 +269,18 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 // Zero arguments: only the function itself is above the handler.
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 0, 1, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 0, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
-                translator.Get(lua_state, oldTop + 1, out NetworkHelper.NetworkType __gen_ret);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
+                translator.Get(lua_state, errFunc + 1, out NetworkHelper.NetworkType __gen_ret);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -301,21 +289,20 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 // LuaTable goes through Push, not PushAny, so the existing table reference is
                 // passed and not a wrapped C# object.
                 translator.Push(lua_state, p0);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 1, 1, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 1, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
-                UIScrollViewLoop.LoopItemInfo __gen_ret = (UIScrollViewLoop.LoopItemInfo)translator.GetObject(lua_state, oldTop + 1, typeof(UIScrollViewLoop.LoopItemInfo));
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
+                UIScrollViewLoop.LoopItemInfo __gen_ret = (UIScrollViewLoop.LoopItemInfo)translator.GetObject(lua_state, errFunc + 1, typeof(UIScrollViewLoop.LoopItemInfo));
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -324,10 +311,9 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 translator.Push(lua_state, p0);
@@ -337,14 +323,14 @@ namespace XLua
                 translator.Push(lua_state, (object)p1);
                 LuaAPI.xlua_pushinteger(lua_state, p2);
                 translator.PushAny(lua_state, p3);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 4, 1, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 4, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 // The script must return the updated item info. A nil return becomes what
                 // GetObject gives for this type and then passes through the cast.
-                p1 = (UIScrollViewLoop.LoopItemInfo)translator.GetObject(lua_state, oldTop + 1, typeof(UIScrollViewLoop.LoopItemInfo));
+                p1 = (UIScrollViewLoop.LoopItemInfo)translator.GetObject(lua_state, errFunc + 1, typeof(UIScrollViewLoop.LoopItemInfo));
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
             }
         }
         
@@ -352,10 +338,9 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 translator.Push(lua_state, p0);
@@ -363,11 +348,11 @@ namespace XLua
                 translator.PushAny(lua_state, p2);
                 LuaAPI.xlua_pushinteger(lua_state, p3);
                 translator.PushAny(lua_state, p4);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 5, 0, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 5, 0, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
             }
         }
         
@@ -375,20 +360,19 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 translator.Push(lua_state, p0);
                 translator.PushAny(lua_state, p1);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 2, 1, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 2, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
-                object __gen_ret = translator.GetObject(lua_state, oldTop + 1, typeof(object));
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
+                object __gen_ret = translator.GetObject(lua_state, errFunc + 1, typeof(object));
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -397,10 +381,9 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 translator.Push(lua_state, p0);
@@ -408,11 +391,11 @@ namespace XLua
                 LuaAPI.xlua_pushinteger(lua_state, p2);
                 LuaAPI.xlua_pushinteger(lua_state, p3);
                 translator.PushAny(lua_state, p4);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 5, 0, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 5, 0, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
             }
         }
         
@@ -420,10 +403,9 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 translator.Push(lua_state, p0);
@@ -433,11 +415,11 @@ namespace XLua
                 LuaAPI.xlua_pushinteger(lua_state, p4);
                 translator.PushAny(lua_state, p5);
                 LuaAPI.lua_pushboolean(lua_state, p6);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 7, 0, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 7, 0, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
             }
         }
         
@@ -445,22 +427,21 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 translator.Push(lua_state, p0);
                 translator.PushAny(lua_state, p1);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 2, 1, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 2, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 // A nil or non-string result gives what lua_tobytes returns for it. A Lua string
                 // may hold any bytes, including zeros.
-                byte[] __gen_ret = LuaAPI.lua_tobytes(lua_state, oldTop + 1);
+                byte[] __gen_ret = LuaAPI.lua_tobytes(lua_state, errFunc + 1);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -469,22 +450,21 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 translator.Push(lua_state, p0);
                 translator.PushAny(lua_state, p1);
                 // The camera comes back as the script's single return value, not through any
                 // argument. The out parameter is assigned only after a successful call.
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 2, 1, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 2, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
-                p2 = (UnityEngine.Camera)translator.GetObject(lua_state, oldTop + 1, typeof(UnityEngine.Camera));
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
+                p2 = (UnityEngine.Camera)translator.GetObject(lua_state, errFunc + 1, typeof(UnityEngine.Camera));
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
             }
         }
         
@@ -492,10 +472,9 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 translator.Push(lua_state, p0);
@@ -504,12 +483,12 @@ namespace XLua
                 translator.PushUnityEngineVector3(lua_state, p3);
                 // The float is widened to a Lua number, so the script sees its exact float value.
                 LuaAPI.lua_pushnumber(lua_state, p4);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 5, 1, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 5, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
-                translator.Get(lua_state, oldTop + 1, out UnityEngine.Vector4 __gen_ret);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
+                translator.Get(lua_state, errFunc + 1, out UnityEngine.Vector4 __gen_ret);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -518,22 +497,21 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 // The matrix is boxed for the call and then overwritten with the script's return.
                 // The script must return a matrix, or the Get below converts whatever it returned.
                 translator.Push(lua_state, (object)p0);
                 translator.PushUnityEngineVector4(lua_state, p1);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 2, 1, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 2, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
-                translator.Get(lua_state, oldTop + 1, out p0);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
+                translator.Get(lua_state, errFunc + 1, out p0);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
             }
         }
         
@@ -541,18 +519,17 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 0, 1, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 0, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
-                System.Collections.Generic.Dictionary<string, string[]> __gen_ret = (System.Collections.Generic.Dictionary<string, string[]>)translator.GetObject(lua_state, oldTop + 1, typeof(System.Collections.Generic.Dictionary<string, string[]>));
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
+                System.Collections.Generic.Dictionary<string, string[]> __gen_ret = (System.Collections.Generic.Dictionary<string, string[]>)translator.GetObject(lua_state, errFunc + 1, typeof(System.Collections.Generic.Dictionary<string, string[]>));
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -561,18 +538,17 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 0, 1, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 0, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
-                string[] __gen_ret = (string[])translator.GetObject(lua_state, oldTop + 1, typeof(string[]));
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
+                string[] __gen_ret = (string[])translator.GetObject(lua_state, errFunc + 1, typeof(string[]));
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -581,22 +557,21 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 LuaAPI.lua_pushnumber(lua_state, p0);
                 LuaAPI.lua_pushnumber(lua_state, p1);
                 LuaAPI.lua_pushnumber(lua_state, p2);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 3, 1, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 3, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 // The Lua number is narrowed to float, so double precision beyond float is lost. A
                 // non-number result reads as 0.
-                float __gen_ret = (float)LuaAPI.lua_tonumber(lua_state, oldTop + 1);
+                float __gen_ret = (float)LuaAPI.lua_tonumber(lua_state, errFunc + 1);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -605,20 +580,19 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 // The char is passed as its UTF-16 code unit value. For example, 'A' arrives as
                 // 65.
                 LuaAPI.xlua_pushinteger(lua_state, p0);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 1, 1, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 1, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
-                int __gen_ret = LuaAPI.xlua_tointeger(lua_state, oldTop + 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
+                int __gen_ret = LuaAPI.xlua_tointeger(lua_state, errFunc + 1);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -627,20 +601,19 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 LuaAPI.xlua_pushinteger(lua_state, p0);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 1, 1, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 1, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 // The integer result is truncated to 16 bits by the cast. For example, 65601
                 // becomes 65.
-                char __gen_ret = (char)LuaAPI.xlua_tointeger(lua_state, oldTop + 1);
+                char __gen_ret = (char)LuaAPI.xlua_tointeger(lua_state, errFunc + 1);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -649,21 +622,20 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 translator.PushUnityEngineColor(lua_state, p0);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 1, 1, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 1, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
                 // The result is read as an integer. A fractional Lua number is converted by
                 // xlua_tointeger's rules.
-                int __gen_ret = LuaAPI.xlua_tointeger(lua_state, oldTop + 1);
+                int __gen_ret = LuaAPI.xlua_tointeger(lua_state, errFunc + 1);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -672,19 +644,18 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 LuaAPI.xlua_pushinteger(lua_state, p0);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 1, 1, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 1, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
-                translator.Get(lua_state, oldTop + 1, out UnityEngine.Color __gen_ret);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
+                translator.Get(lua_state, errFunc + 1, out UnityEngine.Color __gen_ret);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -693,21 +664,20 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 // A uint is pushed with its own call, so values above int.MaxValue keep their full
                 // unsigned value.
                 LuaAPI.xlua_pushuint(lua_state, p0);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 1, 1, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 1, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
-                translator.Get(lua_state, oldTop + 1, out UnityEngine.Color __gen_ret);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
+                translator.Get(lua_state, errFunc + 1, out UnityEngine.Color __gen_ret);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -716,10 +686,9 @@ namespace XLua
 	{
             lock (luaEnv.luaEnvLock)
             {
-                var e_ = luaEnv;
-                var lua_state = e_.rawL;
-                int oldTop = LuaAPI.load_error_func(lua_state, errorFuncRef);
-                var translator = e_.translator;
+                var lua_state = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(lua_state, errorFuncRef);
+                var translator = luaEnv.translator;
                 
                 LuaAPI.lua_getref(lua_state, luaReference);
                 // The Rect is passed boxed, and the result is a separate Rect converted from the
@@ -727,12 +696,12 @@ namespace XLua
                 translator.Push(lua_state, (object)p0);
                 LuaAPI.xlua_pushinteger(lua_state, p1);
                 LuaAPI.xlua_pushinteger(lua_state, p2);
-                int __gen_error = LuaAPI.lua_pcall(lua_state, 3, 1, oldTop);
+                int __gen_error = LuaAPI.lua_pcall(lua_state, 3, 1, errFunc);
                 if(__gen_error != 0) 
-                    e_.ThrowExceptionFromError(oldTop - 1);
-                translator.Get(lua_state, oldTop + 1, out UnityEngine.Rect __gen_ret);
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
+                translator.Get(lua_state, errFunc + 1, out UnityEngine.Rect __gen_ret);
                 
-                LuaAPI.lua_settop(lua_state, oldTop - 1);
+                LuaAPI.lua_settop(lua_state, errFunc - 1);
                 return __gen_ret;
             }
         }
