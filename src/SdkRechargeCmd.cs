@@ -96,7 +96,6 @@ public class SdkRechargeCmd
                 cmd["respMsg"] = res.respmsg.ToString();
                 cmd["signMethod"] = res.signmethod.ToString();
                 cmd["signature"] = res.signature.ToString();
-                cmd["accessKey"] = res.accesskey.ToString();
                 cmd["orderNumber"] = res.ordernumber.ToString();
                 cmd["orderAmount"] = res.orderamount.ToString();
             }
@@ -120,10 +119,10 @@ public class SdkRechargeCmd
                 var yuenancpinfo = new Dictionary<string, string>();
                 yuenancpinfo["platform"] = Singleton<sdkhelper>.Instance.platform;
                 yuenancpinfo["cpinfo"] = res.cp_order_id;
-                yuenancpinfo["gsid"] = (PlayerPrefs.GetInt("SERVERID").ToString());
-                yuenancpinfo["accid"] = (MiniJSON.MiniJsonExtensions.hashtableFromJson(PlayerPrefs.GetString("LOGINJSON").ToString())["userid"]).ToString();
+                yuenancpinfo["gsid"] = PlayerPrefs.GetInt("SERVERID").ToString();
+                yuenancpinfo["accid"] = MiniJsonExtensions.hashtableFromJson(PlayerPrefs.GetString("LOGINJSON"))["userid"].ToString();
                 // The nested dictionary is sent as one JSON string inside the outer command.
-                cmd["yuenancpinfo"] = (MiniJsonExtensions.toJson(yuenancpinfo));
+                cmd["yuenancpinfo"] = MiniJsonExtensions.toJson(yuenancpinfo);
 
             }
 
