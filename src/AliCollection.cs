@@ -195,15 +195,13 @@ internal class AliCollection : Singleton<AliCollection>
             // unchanged as the user id.
             string userType =  Singleton<sdkhelper>.Instance.sdk;
 
-            string userId = username;
-
             //用户级事件—注册
             Dictionary<string, string> cmd = new Dictionary<string, string>();
             cmd["type"] = "reportdata";
             cmd["tag"] = "alidata";
             cmd["motion"] = "createUser";
             cmd["userType"] = userType;
-            cmd["userId"] = userId;
+            cmd["userId"] = username;
 
             ExcuNativeInterface.ExcuNative(cmd.toJson(), null);
 
@@ -223,13 +221,12 @@ internal class AliCollection : Singleton<AliCollection>
             onlineusertag = true;
             string userType = Singleton<sdkhelper>.Instance.sdk;
 
-            string userId = username;
             Dictionary<string, string> cmd = new Dictionary<string, string>();
             cmd["type"] = "reportdata";
             cmd["tag"] = "alidata";
             cmd["motion"] = "onlineUser";
             cmd["userType"] = userType;
-            cmd["userId"] = userId;
+            cmd["userId"] = username;
 
             ExcuNativeInterface.ExcuNative(cmd.toJson(), null);
         }
@@ -246,7 +243,7 @@ internal class AliCollection : Singleton<AliCollection>
         {            
             string userType = Singleton<sdkhelper>.Instance.sdk;
 
-            string userId = PlayerPrefs.GetString("USERNAME").ToString();
+            string userId = PlayerPrefs.GetString("USERNAME");
             Dictionary<string, string> cmd = new Dictionary<string, string>();
             cmd["type"] = "reportdata";
             cmd["tag"] = "alidata";

@@ -27,9 +27,7 @@ public class IOSCallNative : Singleton<IOSCallNative>
         List<int> removeIndexList = new List<int>();
         foreach (var opid in HandleList.Keys)
         {
-            var handler = HandleList[opid];
-            var target = handler.Target;
-            if (o == target)
+            if (o == HandleList[opid].Target)
             {
                 removeIndexList.Add(opid);
             }

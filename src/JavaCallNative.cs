@@ -31,9 +31,7 @@ internal class JavaCallNative : Singleton<JavaCallNative>
         List<int> removeIndexList = new List<int>();
         foreach (var opid in HandleList.Keys)
         {
-            var handler = HandleList[opid];
-            var target = handler.Target;
-            if (o == target)
+            if (o == HandleList[opid].Target)
             {
                 removeIndexList.Add(opid);
             }

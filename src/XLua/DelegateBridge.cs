@@ -613,7 +613,7 @@ namespace XLua
                 
                 p1 = (ushort)LuaDLL.Lua.xlua_tointeger(L, errFunc + 3);
                         
-                int __gen_ret = (int)LuaDLL.Lua.xlua_tointeger(L, errFunc + 1);
+                int __gen_ret = LuaDLL.Lua.xlua_tointeger(L, errFunc + 1);
                         
                 LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 
